@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// keep them. [Preserve] on the class and on each method keeps them through stripping. Every
     /// result in this class is discarded.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stub for == as applied to TextMeshProUGUI. Both operands are typed UnityEngine.Object,

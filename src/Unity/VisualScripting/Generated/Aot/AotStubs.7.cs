@@ -16,7 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// class.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps equality available for graphs that compare two Pole_4_Script references. The
