@@ -51,8 +51,8 @@ public class ClientScript : MonoBehaviour
         if (client != null && client.Connected)
         {
             isRunning = false;
-            client.Close();
             thread.Join(); // Wait for the thread to complete before exiting
+            client.Close();
             Debug.Log("Client connection closed.");
         }
     }

@@ -69,11 +69,7 @@ namespace UnityEngine
             }
         }
 
-        static float Degrees(float radians)
-        {
-            float degrees = radians / Deg2Rad % 360f;
-            return degrees < 0f ? degrees + 360f : degrees;
-        }
+        static float Degrees(float radians) => (radians / Deg2Rad % 360f + 360f) % 360f;
 
         internal Quaternion Inverse() => new Quaternion(Numerics.Quaternion.Inverse(value));
 

@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Xunit;
+
+public class ClientScriptTests : SceneTest
+{
+    [Fact]
+    public void ConnectsReceivesMessagesAndClosesOnQuit()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        Load(((IPEndPoint)listener.LocalEndpoint).Port);
+        StringWriter log = new StringWriter();
+        TextWriter console = Console.Out;
+        Console.SetOut(log);
+        try
+        {
+            Frames(1);
+            using TcpClient controller = listener.AcceptTcpClient();
+            NetworkStream stream = controller.GetStream();
+            stream.Write(Encoding.ASCII.GetBytes("right|90"));
+            SpinWait.SpinUntil(() => ClientScript.dataFromQt == "right|90", TimeSpan.FromSeconds(5));
+            Assert.Equal("right|90", ClientScript.dataFromQt);
+
+            Frames(1);
+            Assert.Equal(9f, Find("Base").transform.localRotation.eulerAngles.y, 3);
+            Assert.Equal("", ClientScript.dataFromQt);
+
+            UnityEngine.PlayerLoop.Quit();
+            stream.ReadTimeout = 5000;
+            Assert.Equal(0, stream.Read(new byte[16], 0, 16));
+            Assert.Contains("Connected to server!", log.ToString());
+        }
+        finally
+        {
+            Console.SetOut(console);
+            listener.Stop();
+        }
+    }
+
+    [Fact]
+    public void WithoutAControllerTheSceneRunsOn()
+    {
+        Load();
+        StringWriter errors = new StringWriter();
+        TextWriter console = Console.Error;
+        Console.SetError(errors);
+        try
+        {
+            Frames(1);
+        }
+        finally
+        {
+            Console.SetError(console);
+        }
+        Assert.Contains("Failed to connect to server: ", errors.ToString());
+
+        Send("right|90");
+        Assert.Equal(9f, Find("Base").transform.localRotation.eulerAngles.y, 3);
+    }
+}
