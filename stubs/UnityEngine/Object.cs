@@ -38,7 +38,7 @@ namespace UnityEngine
         internal bool awoken;
         internal bool started;
 
-        public void StartCoroutine(IEnumerator routine) => PlayerLoop.coroutines.Add((this, routine));
+        public void StartCoroutine(IEnumerator routine) => PlayerLoop.coroutines.Add(routine);
     }
 
     public class GameObject : Object

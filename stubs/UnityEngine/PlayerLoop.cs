@@ -12,7 +12,7 @@ namespace UnityEngine
     public static class PlayerLoop
     {
         internal static readonly List<GameObject> objects = new List<GameObject>();
-        internal static readonly List<(MonoBehaviour owner, IEnumerator routine)> coroutines = new List<(MonoBehaviour, IEnumerator)>();
+        internal static readonly List<IEnumerator> coroutines = new List<IEnumerator>();
         internal static string pendingLevel;
         static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
 
@@ -50,12 +50,12 @@ namespace UnityEngine
                 Call(script, "Start");
             }
             scripts.ForEach(script => Call(script, "Update"));
-            foreach (var coroutine in coroutines.ToList())
+            foreach (IEnumerator coroutine in coroutines.ToList())
             {
                 bool running;
                 try
                 {
-                    running = coroutine.routine.MoveNext();
+                    running = coroutine.MoveNext();
                 }
                 catch (Exception ex)
                 {
