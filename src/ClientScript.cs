@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections.Concurrent;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
@@ -11,6 +12,7 @@ public class ClientScript : MonoBehaviour
     public static string dataFromQt;
     public static Thread thread; // Thread to handle reading data from the server
     private static volatile bool isRunning;
+    private static readonly ConcurrentQueue<string> messagesFromQt = new ConcurrentQueue<string>(); // Messages read by the thread, not yet handed to the scripts
 
     void Start()
     {
@@ -40,6 +42,7 @@ public class ClientScript : MonoBehaviour
             catch (SocketException ex)
             {
                 Debug.LogError("Failed to connect to server: " + ex.Message);
+                client.Close();
             }
 
             Debug.Log("Client Requested");
@@ -48,7 +51,7 @@ public class ClientScript : MonoBehaviour
 
     void CloseClientConnection()
     {
-        if (client != null && client.Connected)
+        if (client != null && thread != null)
         {
             isRunning = false;
             thread.Join(); // Wait for the thread to complete before exiting
@@ -59,6 +62,11 @@ public class ClientScript : MonoBehaviour
 
     void Update()
     {
+        // Hand the messages to the scripts on the main thread, one a frame
+        if (messagesFromQt.TryDequeue(out string message))
+        {
+            dataFromQt = message;
+        }
     }
 
     public static void SendDataToServer(string message)
@@ -86,7 +94,7 @@ public class ClientScript : MonoBehaviour
                     int bytesRead = stream.Read(buffer, 0, buffer.Length);
                     string dataReceived = Encoding.ASCII.GetString(buffer, 0, bytesRead);
                     Debug.Log("Received data from QT: " + dataReceived);
-                    dataFromQt = dataReceived;
+                    messagesFromQt.Enqueue(dataReceived);
                 }
             }
             else

@@ -37,6 +37,7 @@ public class End_Cylinder_Script : MonoBehaviour
                     }
                     
                     if (command == "reset"){
+                        ClientScript.dataFromQt = ""; // Clear the data before the scene is loaded again
                         Application.LoadLevel("RobotArm");
 
 

@@ -53,6 +53,7 @@ public class Rotate_Manager : MonoBehaviour
 
                         string[] filecontext = File.ReadAllLines(file_path);
                         int k = 0;
+                        System.Array.Clear(values, 0, values.Length); // No lines left from an earlier file
                         foreach (string pos in filecontext)
                         {
                             if (k >= values.Length)
@@ -78,7 +79,7 @@ public class Rotate_Manager : MonoBehaviour
 
     System.Collections.IEnumerator RotateWithDelay()
     {
-        for (int i = 0; i < 3090; i++)
+        for (int i = 0; i < 3090 && values[i] != null; i++)
         {
                 base1.transform.localRotation = Quaternion.Euler(0, -float.Parse(values[i][0]), 0);
                 shoulder.transform.localRotation = Quaternion.Euler(0, 0, float.Parse(values[i][1]));

@@ -73,9 +73,10 @@ public class Tip_Rotation : MonoBehaviour
                                 break;
                             }
                         }
+                        ClientScript.dataFromQt = ""; // Clear the data after the pick
                     }
                 }
-                else if (command == "release" && isAttached)
+                if (command == "release" && isAttached)
                 {
                     attachedObject.transform.parent = null;
                     attachedObject = null;

@@ -22,13 +22,16 @@ public class ClientScriptTests : SceneTest
             Frames(1);
             using TcpClient controller = listener.AcceptTcpClient();
             NetworkStream stream = controller.GetStream();
+            // Two messages that arrive before a frame are both handled, one a frame.
             stream.Write(Encoding.ASCII.GetBytes("right|90"));
-            SpinWait.SpinUntil(() => ClientScript.dataFromQt == "right|90", TimeSpan.FromSeconds(5));
-            Assert.Equal("right|90", ClientScript.dataFromQt);
-
+            Thread.Sleep(500);
+            stream.Write(Encoding.ASCII.GetBytes("p44|90"));
+            Thread.Sleep(500);
             Frames(1);
             Assert.Equal(9f, Find("Base").transform.localRotation.eulerAngles.y, 3);
             Assert.Equal("", ClientScript.dataFromQt);
+            Frames(1);
+            Assert.Equal(9f, Find("Elbow").transform.localRotation.eulerAngles.z, 3);
 
             UnityEngine.PlayerLoop.Quit();
             stream.ReadTimeout = 5000;

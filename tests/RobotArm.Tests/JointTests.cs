@@ -39,6 +39,10 @@ public class JointTests : SceneTest
         Assert.Equal(0f, Angles("Base").y);
         Assert.Equal(0f, Angles("Elbow").z);
         Assert.True(Find("Tip").transform.position == tip);
+
+        GameObject newBase = Find("Base");
+        Frames(1);
+        Assert.Same(newBase, Find("Base"));
     }
 
     [Fact]

@@ -52,6 +52,10 @@ public class TipTests : SceneTest
         Assert.Equal(0.5f, System.Numerics.Vector3.Distance(Numerics(box.position), Numerics(tip.position)), 4);
         Assert.True(offset != box.position - tip.position);
 
+        Send("release|1");
+        Assert.Null(box.parent);
+        Send("pick|1");
+        Assert.Same(tip, box.parent);
         Send("release|");
         Assert.Null(box.parent);
         Vector3 released = box.position;
