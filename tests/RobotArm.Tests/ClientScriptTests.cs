@@ -49,18 +49,7 @@ public class ClientScriptTests : SceneTest
     public void WithoutAControllerTheSceneRunsOn()
     {
         Load();
-        StringWriter errors = new StringWriter();
-        TextWriter console = Console.Error;
-        Console.SetError(errors);
-        try
-        {
-            Frames(1);
-        }
-        finally
-        {
-            Console.SetError(console);
-        }
-        Assert.Contains("Failed to connect to server: ", errors.ToString());
+        Assert.Contains("Failed to connect to server: ", LoggedErrors(() => Frames(1)));
 
         Send("right|90");
         Assert.Equal(9f, Find("Base").transform.localRotation.eulerAngles.y, 3);

@@ -36,19 +36,11 @@ public class RotateManagerTests : SceneTest
 
         // A shorter file after it is replayed alone, to its last line, without error.
         File.WriteAllLines(path, new[] { "1 2 3 4 5 6", "7 8 9 10 11 12" });
-        StringWriter errors = new StringWriter();
-        TextWriter console = System.Console.Error;
-        System.Console.SetError(errors);
-        try
+        Assert.Equal("", LoggedErrors(() =>
         {
             Send("lk|1|" + path);
             Frames(5);
-        }
-        finally
-        {
-            System.Console.SetError(console);
-        }
-        Assert.Equal("", errors.ToString());
+        }));
         Assert.Equal(353f, Find("Base").transform.localRotation.eulerAngles.y, 3);
         Assert.Equal(3092, File.ReadAllLines(Output).Length);
     }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -44,6 +45,23 @@ public abstract class SceneTest : IDisposable
     {
         ClientScript.dataFromQt = message;
         Frames(1);
+    }
+
+    // Runs the steps and returns the errors that the scene logged meanwhile.
+    protected static string LoggedErrors(Action steps)
+    {
+        StringWriter errors = new StringWriter();
+        TextWriter console = Console.Error;
+        Console.SetError(errors);
+        try
+        {
+            steps();
+        }
+        finally
+        {
+            Console.SetError(console);
+        }
+        return errors.ToString();
     }
 
     public void Dispose() => PlayerLoop.Quit();
